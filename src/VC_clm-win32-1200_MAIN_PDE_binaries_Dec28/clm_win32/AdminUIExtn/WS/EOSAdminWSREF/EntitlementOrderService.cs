@@ -663,4 +663,124 @@ namespace clm_win32.services.flexnet.EntitlementOrderService {
             }
         }
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:com.macrovision:flexnet/operations")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class entitlementIdentifierType {
+        private string uniqueIdField;
+
+        private entitlementPKType primaryKeysField;
+
+        public string uniqueId {
+            get {
+                return this.uniqueIdField;
+            }
+            set {
+                this.uniqueIdField = value;
+            }
+        }
+
+        public entitlementPKType primaryKeys {
+            get {
+                return this.primaryKeysField;
+            }
+            set {
+                this.primaryKeysField = value;
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:com.macrovision:flexnet/operations")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class entitlementPKType {
+        private string entitlementIdField;
+
+        public string entitlementId {
+            get {
+                return this.entitlementIdField;
+            }
+            set {
+                this.entitlementIdField = value;
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:com.macrovision:flexnet/operations")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class entitlementLineItemIdentifierType {
+        private string uniqueIdField;
+
+        private entitlementLineItemPKType primaryKeysField;
+
+        public string uniqueId {
+            get {
+                return this.uniqueIdField;
+            }
+            set {
+                this.uniqueIdField = value;
+            }
+        }
+
+        public entitlementLineItemPKType primaryKeys {
+            get {
+                return this.primaryKeysField;
+            }
+            set {
+                this.primaryKeysField = value;
+            }
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:com.macrovision:flexnet/operations")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class lineItemLifeCycleDataType {
+        private string lineItemRecordRefNoField;
+
+        private entitlementLineItemIdentifierType parentLineItemIdentifierField;
+
+        public string lineItemRecordRefNo {
+            get {
+                return this.lineItemRecordRefNoField;
+            }
+            set {
+                this.lineItemRecordRefNoField = value;
+            }
+        }
+
+        public entitlementLineItemIdentifierType parentLineItemIdentifier {
+            get {
+                return this.parentLineItemIdentifierField;
+            }
+            set {
+                this.parentLineItemIdentifierField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:com.macrovision:flexnet/operations")]
+    public enum StateType {
+        DRAFT,
+
+        TEST,
+
+        DEPLOYED,
+
+        INACTIVE,
+
+        OBSOLETE,
+    }
 }
